@@ -42,6 +42,7 @@ namespace GreenLock
             // The InitializeComponent() call is required for Windows Forms designer support.
             //
             InitializeComponent();
+            notifyIcon.Icon = Icon;
 
             InitMain();
             SystemEvents.SessionSwitch += new SessionSwitchEventHandler(SystemEvents_SessionSwitch);
@@ -228,54 +229,30 @@ namespace GreenLock
                 tbDeviceNum1.BackColor = Color.LightPink;
                 inputValidation = false;
             }
-            else
-            {
-                tbDeviceNum1.BackColor = Color.White;
-            }
             if (!pattern.IsMatch(tbDeviceNum2.Text))
             {
                 tbDeviceNum2.BackColor = Color.LightPink;
                 inputValidation = false;
-            }
-            else
-            {
-                tbDeviceNum2.BackColor = Color.White;
             }
             if (!pattern.IsMatch(tbDeviceNum3.Text))
             {
                 tbDeviceNum3.BackColor = Color.LightPink;
                 inputValidation = false;
             }
-            else
-            {
-                tbDeviceNum3.BackColor = Color.White;
-            }
             if (!pattern.IsMatch(tb_watt.Text))
             {
                 tb_watt.BackColor = Color.LightPink;
                 inputValidation = false;
-            }
-            else
-            {
-                tb_watt.BackColor = Color.White;
             }
             if (!pattern.IsMatch(tb_monitor_watt.Text))
             {
                 tb_monitor_watt.BackColor = Color.LightPink;
                 inputValidation = false;
             }
-            else
-            {
-                tb_monitor_watt.BackColor = Color.White;
-            }
             if (!pattern.IsMatch(tb_charge.Text))
             {
                 tb_charge.BackColor = Color.LightPink;
                 inputValidation = false;
-            }
-            else
-            {
-                tb_charge.BackColor = Color.White;
             }
 
             // The first click only switches to edit mode, and the validation result is ignored.
@@ -398,13 +375,13 @@ namespace GreenLock
             switch (Setting.Instance.distanceType)
             {
                 case DistanceType.FAR:
-                    rbDistLong.Select();
+                    rbDistLong.Checked = true;
                     break;
                 case DistanceType.MID:
-                    rbDistMid.Select();
+                    rbDistMid.Checked = true;
                     break;
                 case DistanceType.NEAR:
-                    rbDistShort.Select();
+                    rbDistShort.Checked = true;
                     break;
             }
         }
@@ -429,7 +406,6 @@ namespace GreenLock
             try
             {
                 this.Close();
-                this.Dispose();
             }
             catch (Exception ex) { System.Windows.Forms.MessageBox.Show(ex.ToString()); }
         }

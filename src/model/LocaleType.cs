@@ -1,0 +1,11 @@
+namespace GreenLock.model
+{
+    /// <summary>
+    /// Language of the window captions.
+    /// </summary>
+    public enum LocaleType
+    {
+        KR,
+        EN
+    }
+}
