@@ -406,6 +406,7 @@ namespace GreenLock
             try
             {
                 this.Close();
+                if (AntiTheftService.isActiveAntiTheftDetection == false) { this.Dispose(); }
             }
             catch (Exception ex) { System.Windows.Forms.MessageBox.Show(ex.ToString()); }
         }
