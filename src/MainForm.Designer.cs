@@ -124,7 +124,7 @@ namespace GreenLock
             this.btn_Language.TabIndex = 4;
             this.btn_Language.Text = "한/영";
             this.btn_Language.UseVisualStyleBackColor = true;
-            this.btn_Language.Click += new System.EventHandler(this.button4_sleep_Click);
+            this.btn_Language.Click += new System.EventHandler(this.btn_Language_Click);
             // 
             // lb_IntroduceSolution
             // 
@@ -143,7 +143,7 @@ namespace GreenLock
             this.lb_IntroduceSolution.TabIndex = 1;
             this.lb_IntroduceSolution.Text = "앱 소개";
             this.lb_IntroduceSolution.UseVisualStyleBackColor = true;
-            this.lb_IntroduceSolution.Click += new System.EventHandler(this.button1_Click);
+            this.lb_IntroduceSolution.Click += new System.EventHandler(this.lb_IntroduceSolution_Click);
             // 
             // tabControl1
             // 
@@ -711,7 +711,7 @@ namespace GreenLock
             this.lb_setting.TabIndex = 4;
             this.lb_setting.Text = "사용설정";
             this.lb_setting.UseVisualStyleBackColor = true;
-            this.lb_setting.Click += new System.EventHandler(this.button6_Click);
+            this.lb_setting.Click += new System.EventHandler(this.lb_setting_Click);
             // 
             // lb_SaveEnergy
             // 
@@ -730,7 +730,7 @@ namespace GreenLock
             this.lb_SaveEnergy.TabIndex = 2;
             this.lb_SaveEnergy.Text = "에너지 절감량";
             this.lb_SaveEnergy.UseVisualStyleBackColor = true;
-            this.lb_SaveEnergy.Click += new System.EventHandler(this.button2_Click);
+            this.lb_SaveEnergy.Click += new System.EventHandler(this.lb_SaveEnergy_Click);
             // 
             // notifyIcon
             // 
@@ -764,7 +764,7 @@ namespace GreenLock
             this.설정ToolStripMenuItem.Name = "설정ToolStripMenuItem";
             this.설정ToolStripMenuItem.Size = new System.Drawing.Size(103, 36);
             this.설정ToolStripMenuItem.Text = "설정";
-            this.설정ToolStripMenuItem.Click += new System.EventHandler(this.button6_Click);
+            this.설정ToolStripMenuItem.Click += new System.EventHandler(this.lb_setting_Click);
             // 
             // 종료ToolStripMenuItem
             // 

@@ -325,15 +325,15 @@ namespace GreenLock
         #endregion 세팅 화면 탭 > 버튼 이벤트
 
         //숫자조합 텍스트로 변경 
-        private void DisplayNumToText(string Addr)
+        private void DisplayNumToText(string phoneNumber)
         {
             // Null or shorter values leave the boxes as they are. Characters after the eleventh
             // are ignored.
-            if (Addr != null && Addr.Length >= 11)
+            if (phoneNumber != null && phoneNumber.Length >= 11)
             {
-                this.tbDeviceNum1.Text = Addr.Substring(0, 3);
-                this.tbDeviceNum2.Text = Addr.Substring(3, 4);
-                this.tbDeviceNum3.Text = Addr.Substring(7, 4);
+                this.tbDeviceNum1.Text = phoneNumber.Substring(0, 3);
+                this.tbDeviceNum2.Text = phoneNumber.Substring(3, 4);
+                this.tbDeviceNum3.Text = phoneNumber.Substring(7, 4);
             }
         }
 
@@ -341,26 +341,26 @@ namespace GreenLock
         private void SetButtonColor(int selected)
         {
             // Array order defines the index SetButtonColor takes: 0 intro, 1 energy, 2 settings.
-            Button[] btng = { this.lb_IntroduceSolution, this.lb_SaveEnergy, this.lb_setting };
-            for (int i = 0; i < btng.Length; i++)
+            Button[] menuButtons = { this.lb_IntroduceSolution, this.lb_SaveEnergy, this.lb_setting };
+            for (int i = 0; i < menuButtons.Length; i++)
             {
-                btng[i].ForeColor = i == selected ? System.Drawing.Color.Cyan : System.Drawing.Color.White;
+                menuButtons[i].ForeColor = i == selected ? System.Drawing.Color.Cyan : System.Drawing.Color.White;
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void lb_IntroduceSolution_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = tP1_IntroHome;
             SetButtonColor(0);
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void lb_SaveEnergy_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = tP2_DpEnergySol;
             SetButtonColor(1);
         }
 
-        private void button6_Click(object sender, EventArgs e)
+        private void lb_setting_Click(object sender, EventArgs e)
         {
             // The phone boxes and distance choice are reloaded from Setting each time the settings
             // page opens.
@@ -415,7 +415,7 @@ namespace GreenLock
         /// Flips the language based on Setting.Instance.localeType, relabels the form and then
         /// saves the settings.
         /// </summary>
-        private void button4_sleep_Click(object sender, EventArgs e)
+        private void btn_Language_Click(object sender, EventArgs e)
         {
             if (Setting.Instance.localeType == LocaleType.EN)
             {
