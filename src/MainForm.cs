@@ -98,16 +98,16 @@ namespace GreenLock
             this.tabControl1.SizeMode = TabSizeMode.Fixed;
             // N3 gives three decimals with group separators in the current culture, e.g. 1234.5
             // shows as "1,234.500".
-            textBlock_power.Text = string.Format("{0:N3}", SaveEnergy.Instance.UsedKwh).ToString();
-            textBlock_cost.Text = string.Format("{0:N3}", SaveEnergy.Instance.UsedCost).ToString();
-            textBlock_co2.Text = string.Format("{0:N3}", SaveEnergy.Instance.Co2).ToString();
-            textBlock_tree.Text = string.Format("{0:N3}", SaveEnergy.Instance.Tree).ToString();
+            textBlock_power.Text = string.Format("{0:N3}", SaveEnergy.Instance.UsedKwh);
+            textBlock_cost.Text = string.Format("{0:N3}", SaveEnergy.Instance.UsedCost);
+            textBlock_co2.Text = string.Format("{0:N3}", SaveEnergy.Instance.Co2);
+            textBlock_tree.Text = string.Format("{0:N3}", SaveEnergy.Instance.Tree);
             _CalcReduc.OnSaveChanged += delegate (double UsedKwh, double UsedCost, double Co2, double Tree)
             {
-                textBlock_power.Text = string.Format("{0:N3}", UsedKwh).ToString();
-                textBlock_cost.Text = string.Format("{0:N3}", UsedCost).ToString();
-                textBlock_co2.Text = string.Format("{0:N3}", Co2).ToString();
-                textBlock_tree.Text = string.Format("{0:N3}", Tree).ToString();
+                textBlock_power.Text = string.Format("{0:N3}", UsedKwh);
+                textBlock_cost.Text = string.Format("{0:N3}", UsedCost);
+                textBlock_co2.Text = string.Format("{0:N3}", Co2);
+                textBlock_tree.Text = string.Format("{0:N3}", Tree);
             };
             // Settings start read-only with the edit caption. The InitLocale call at the end
             // overwrites that caption in the chosen language.
@@ -487,13 +487,13 @@ namespace GreenLock
         private const Int32 PBT_POWERSETTINGCHANGE = 0x8013;
 
         /// <summary>
-        /// Flags 0 is DEVICE_NOTIFY_WINDOW_HANDLE, so lid changes arrive as WM_POWERBROADCAST in
-        /// this form's WndProc. The window handle must already exist, which the constructor
+        /// DEVICE_NOTIFY_WINDOW_HANDLE makes lid changes arrive as WM_POWERBROADCAST in this
+        /// form's WndProc. The window handle must already exist, which the constructor
         /// ensures.
         /// </summary>
         private void RegisterForPowerNotifications()
         {
-            IntPtr registrationHandle = RegisterPowerSettingNotification(Handle, ref GUID_LIDSWITCH_STATE_CHANGE, 0);
+            RegisterPowerSettingNotification(Handle, ref GUID_LIDSWITCH_STATE_CHANGE, DEVICE_NOTIFY_WINDOW_HANDLE);
         }
 
         private void LidStatusChanged(bool isLidOpen)
@@ -506,10 +506,9 @@ namespace GreenLock
         [SecurityPermission(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.UnmanagedCode)]
         protected override void WndProc(ref Message m)
         {
-            if (m.Msg == WM_POWERBROADCAST) // 536      
+            if (m.Msg == WM_POWERBROADCAST)
             {
                 OnPowerBroadcast(m.WParam, m.LParam);
-                Int32 tmp = m.WParam.ToInt32();
             }
             // Always passed on, so all other messages, and power messages too, still get default
             // handling.
@@ -532,18 +531,16 @@ namespace GreenLock
 
         private void OnPowerBroadcast(IntPtr wParam, IntPtr lParam)
         {
-            // 0x8013 is PBT_POWERSETTINGCHANGE. Other power broadcasts are ignored.
-            Int32 tmp = (Int32)wParam;
-            if (tmp == 0x8013) // PBT_POWERSETTINGCHANGE
+            // Other power broadcasts are ignored.
+            if ((Int32)wParam == PBT_POWERSETTINGCHANGE)
             {
                 // lParam points at the native setting block, which is valid only while this
                 // message is being handled.
                 POWERBROADCAST_SETTING ps = (POWERBROADCAST_SETTING)Marshal.PtrToStructure(lParam, typeof(POWERBROADCAST_SETTING));
-                Int32 i = (Int32)Marshal.PtrToStructure((IntPtr)((long)lParam + Marshal.SizeOf(ps)), typeof(Int32));
                 {
                     if (ps.PowerSetting == GUID_LIDSWITCH_STATE_CHANGE)
                     {
-                        var lidOpen = ps.Data > 0 ? true : false;
+                        var lidOpen = ps.Data > 0;
                         // Fires only when there is a previous state and the new state differs from
                         // it. For example, previous open (true) and now closed gives 1 == 1, so it
                         // fires. The first notification after registration only records the state
